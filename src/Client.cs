@@ -70,7 +70,7 @@ namespace ConsoleApplication1
                 Message msgBuffered = client.GetDataStream();
                 // Buffering the message
                 MessageBuffer buff = msgBuffered.CreateBufferedCopy(65536);
-                FileStream ms= new FileStream("C:\\log.xml",FileMode.Append);
+                FileStream ms= new FileStream("c:\\log.xml",FileMode.Append);
                 buff.WriteMessage(ms);
                 ms.Flush();
                 ms.Close();

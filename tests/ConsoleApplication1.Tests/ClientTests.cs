@@ -100,6 +100,15 @@ namespace ConsoleApplication1.Tests
         }
 
         [Fact]
+        public void Demo5AppendsABufferedCopyToTheSameLog()
+        {
+            string[] replies = run.Log.Split("</s:Envelope>");
+            Assert.Equal(3, replies.Length);
+            Assert.Contains("GetDataStreamResponse", replies[1]);
+            Assert.Contains("<name>" + run.Person.name + "</name>", replies[1]);
+        }
+
+        [Fact]
         public void GetDataFaultShowsTheFault()
         {
             string fault = run.Between("GetDataFaultResponse", "Demo5");
