@@ -13,7 +13,7 @@ namespace ConsoleApplication1
         {
             CalculatorClient.Service1Client client = new CalculatorClient.Service1Client();
 
-            int[] i = new int[]{1,2,3,4,5};
+            int[] numbers = new int[]{1,2,3,4,5};
 
             // Message.CreateMessage reads OperationContext.Current, so the call must stay inside
             // this scope on the client's channel.
@@ -21,7 +21,7 @@ namespace ConsoleApplication1
             {
                 Message message = Message.CreateMessage(
                     OperationContext.Current.OutgoingMessageHeaders.MessageVersion,
-                    "http://Microsoft.ServiceModel.Samples/IService1/Sum", i
+                    "http://Microsoft.ServiceModel.Samples/IService1/Sum", numbers
                     );
                 // The action string must match the Sum contract action, or the service cannot
                 // dispatch the raw message.
@@ -70,15 +70,15 @@ namespace ConsoleApplication1
                 Message msgBuffered = client.GetDataStream();
                 // Buffering the message
                 MessageBuffer buff = msgBuffered.CreateBufferedCopy(65536);
-                FileStream ms= new FileStream("c:\\log.xml",FileMode.Append);
-                buff.WriteMessage(ms);
-                ms.Flush();
-                ms.Close();
+                FileStream logStream= new FileStream("c:\\log.xml",FileMode.Append);
+                buff.WriteMessage(logStream);
+                logStream.Flush();
+                logStream.Close();
 
                 Console.WriteLine("=====================Demo6========================");
-                Message msgBuffered2 = client.GetData();
-                Console.WriteLine(msgBuffered2.ToString());
-                foreach(MessageHeaderInfo info in msgBuffered2.Headers) {
+                Message msgData = client.GetData();
+                Console.WriteLine(msgData.ToString());
+                foreach(MessageHeaderInfo info in msgData.Headers) {
                     Console.WriteLine(info.Name);
                 }
             }
